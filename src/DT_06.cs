@@ -1,0 +1,18 @@
+using System;
+
+using UnityEngine;
+
+[Serializable]
+public class DT_06 : MonoBehaviour
+{
+	public virtual void OnTriggerEnter (Collider obj)
+	{
+        GameObject spikes;
+
+        // Fires for any entering collider; fails if nothing is tagged spikes.
+        spikes = GameObject.FindWithTag("spikes");
+        spikes.GetComponent<Animation>().Play("spikes");
+    }
+
+	public virtual void Main () { }
+}
