@@ -5,6 +5,10 @@ using UnityEngine;
 [Serializable]
 public partial class AnimatedTextureUV : MonoBehaviour
 {
+	public int uvAnimationTileX, uvAnimationTileY, frameMax;
+
+	public float framesPerSecond;
+
 	public AnimatedTextureUV ()
 	{
 		uvAnimationTileX = 8;
