@@ -10,7 +10,7 @@ public class DT_01 : MonoBehaviour
         // Set before Play so both started clips loop instead of stopping once.
         gameObject.GetComponent<Animation>().wrapMode = WrapMode.Loop;
         gameObject.GetComponent<Animation>().Play("arm");
-        gameObject.GetComponent<Animation>().Play("trunk");
+        gameObject.GetComponent<Animation>().Blend("trunk");
     }
 
 	public virtual void Main () { }

@@ -86,11 +86,13 @@ namespace UnityEngine
 
 	public class Animation : Component
 	{
-		readonly HashSet<string> playing = new ();
+		HashSet<string> playing = new ();
 
 		public WrapMode wrapMode;
 
-		public void Play (string animation) => playing.Add (animation);
+		public void Play (string animation) => playing = new () { animation };
+
+		public void Blend (string animation) => playing.Add (animation);
 
 		public bool IsPlaying (string animation) => playing.Contains (animation);
 	}
