@@ -3,7 +3,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class AnimatedTextureUV : MonoBehaviour
+public class AnimatedTextureUV : MonoBehaviour
 {
 	public int uvAnimationTileX, uvAnimationTileY, frameMax;
 
