@@ -7,11 +7,8 @@ public class DT_06 : MonoBehaviour
 {
 	public virtual void OnTriggerEnter (Collider obj)
 	{
-        GameObject spikes;
-
         // Fires for any entering collider; fails if nothing is tagged spikes.
-        spikes = GameObject.FindWithTag("spikes");
-        spikes.GetComponent<Animation>().Play("spikes");
+        GameObject.FindWithTag("spikes").GetComponent<Animation>().Play("spikes");
     }
 
 	public virtual void Main () { }
